@@ -1,0 +1,23 @@
+/*
+ * Wraps one tab stop of the application's text. Position is the default member for late-bound
+ * callers, and Delete removes the stop through COM.
+ */
+using System;
+using System.Runtime.InteropServices;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+namespace VGCore
+{
+    [ComImport]
+    [Guid("845000A4-BEA8-CA87-4196-5DA6FEFC98C1")]
+    [TypeLibType((short)2)]
+    [ClassInterface((short)0)]
+    [DefaultMember("Position")]
+    public class TextTabPositionClass : IVGTextTabPosition, TextTabPosition
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020007)]
+        public extern virtual void Delete();
+    }
+}

@@ -1,0 +1,42 @@
+/*
+ * Manages a set of tab stops through COM. GetEnumerator walks the existing stops and Clear removes
+ * them. Add and AddEvery both take a double position, an alignment and a leader flag, and only Add
+ * returns a TextTabPosition wrapper that can later be changed or deleted.
+ */
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Runtime.CompilerServices;
+
+namespace VGCore
+{
+    [ComImport]
+    [Guid("845000A5-BEA8-CA87-4196-5DA6FEFC98C1")]
+    [TypeLibType((short)2)]
+    [ClassInterface((short)0)]
+    public class TextTabPositionsClass : IVGTextTabPositions, TextTabPositions, IEnumerable
+    {
+        /// <summary>
+        /// The new-enum dispatch id and the custom marshaler let foreach iterate the stops, with
+        /// each item typed as object.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public extern virtual IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020007)]
+        public extern virtual void Clear();
+        /// <summary>
+        /// An omitted Alignment becomes cdrTextTabLeft and an omitted Leadered becomes false, both
+        /// here and in AddEvery.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020008)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextTabPosition Add([In] double Position, [In] cdrTextTabAlignment Alignment = cdrTextTabAlignment.cdrTextTabLeft, [In] bool Leadered = false);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020009)]
+        public extern virtual void AddEvery([In] double Position, [In] cdrTextTabAlignment Alignment = cdrTextTabAlignment.cdrTextTabLeft, [In] bool Leadered = false);
+    }
+}

@@ -1,0 +1,27 @@
+/*
+ * Exposes texture fill properties as a collection that .NET code can enumerate. Its only member
+ * adapts the application's COM enumerator for foreach.
+ */
+using System;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Runtime.CompilerServices;
+
+namespace VGCore
+{
+    [ComImport]
+    [Guid("845000A7-BEA8-CA87-4196-5DA6FEFC98C1")]
+    [TypeLibType((short)2)]
+    [ClassInterface((short)0)]
+    public class TextureFillPropertiesClass : IVGTextureFillProperties, TextureFillProperties, IEnumerable
+    {
+        /// <summary>
+        /// The new-enum dispatch id and the custom marshaler turn the COM enumerator into an
+        /// IEnumerator whose items arrive as object.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public extern virtual IEnumerator GetEnumerator();
+    }
+}
