@@ -25,6 +25,21 @@ namespace VGCore
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public extern virtual IEnumerator GetEnumerator();
         [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextRange get_Item([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020002)]
+        public extern virtual int get_Count();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020003)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextRange get_First();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020004)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextRange get_Last();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020005)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public extern virtual TextRanges Reverse();

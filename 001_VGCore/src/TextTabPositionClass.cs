@@ -17,6 +17,27 @@ namespace VGCore
     public class TextTabPositionClass : IVGTextTabPosition, TextTabPosition
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        public extern virtual double get_Position();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        public extern virtual void set_Position([In] double pVal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020002)]
+        public extern virtual int get_Index();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020003)]
+        public extern virtual cdrTextTabAlignment get_Alignment();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020003)]
+        public extern virtual void set_Alignment([In] cdrTextTabAlignment pVal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020005)]
+        public extern virtual bool get_Leadered();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020005)]
+        public extern virtual void set_Leadered([In] bool pVal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020007)]
         public extern virtual void Delete();
     }

@@ -16,6 +16,13 @@ namespace VGCore
     [ClassInterface((short)0)]
     public class TextTabPositionsClass : IVGTextTabPositions, TextTabPositions, IEnumerable
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextTabPosition get_Item([In] int Index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020001)]
+        public extern virtual int get_Count();
         /// <summary>
         /// The new-enum dispatch id and the custom marshaler let foreach iterate the stops, with
         /// each item typed as object.
@@ -24,6 +31,19 @@ namespace VGCore
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public extern virtual IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020003)]
+        public extern virtual int get_LeaderSpacing();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020003)]
+        public extern virtual void set_LeaderSpacing([In] int pVal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020005)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public extern virtual string get_LeaderCharacter();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020005)]
+        public extern virtual void set_LeaderCharacter([In, MarshalAs(UnmanagedType.BStr)] string pVal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60020007)]
         public extern virtual void Clear();

@@ -1,6 +1,6 @@
 /*
- * Lets .NET code iterate the words of text through COM. Its only member exposes the application's
- * enumerator as an IEnumerable source for foreach.
+ * Lets .NET code iterate the words of text through COM. GetEnumerator exposes the application's
+ * enumerator as an IEnumerable source for foreach; the other members pick words by index.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -23,5 +23,24 @@ namespace VGCore
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public extern virtual IEnumerator GetEnumerator();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextRange get_Item([In] int Index, [In] int Count = 1);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020002)]
+        public extern virtual int get_Count();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020003)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextRange get_All();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020004)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextRange get_First();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020005)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextRange get_Last();
     }
 }

@@ -1,6 +1,6 @@
 /*
- * Exposes texture fill properties as a collection that .NET code can enumerate. Its only member
- * adapts the application's COM enumerator for foreach.
+ * Exposes texture fill properties as a collection that .NET code can enumerate. GetEnumerator
+ * adapts the application's COM enumerator for foreach; get_Item picks one by index or name.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -15,6 +15,13 @@ namespace VGCore
     [ClassInterface((short)0)]
     public class TextureFillPropertiesClass : IVGTextureFillProperties, TextureFillProperties, IEnumerable
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60020000)]
+        public extern virtual int get_Count();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public extern virtual TextureFillProperty get_Item([In, MarshalAs(UnmanagedType.Struct)] object IndexOrName);
         /// <summary>
         /// The new-enum dispatch id and the custom marshaler turn the COM enumerator into an
         /// IEnumerator whose items arrive as object.
