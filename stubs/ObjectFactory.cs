@@ -34,7 +34,8 @@ namespace StandIn
         public static object Make(Application application, Type type)
         {
             Type emitted;
-            if (!made.TryGetValue(type, out emitted)) made[type] = emitted = Emit(type);
+            lock (made)
+                if (!made.TryGetValue(type, out emitted)) made[type] = emitted = Emit(type);
             return Activator.CreateInstance(emitted, application);
         }
 
