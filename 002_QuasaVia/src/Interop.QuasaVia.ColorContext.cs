@@ -23,7 +23,8 @@ namespace QuasaVia
     {
         /// <summary>
         /// Each getter here shares its DispId with the setter after it. Ids then rise by two per
-        /// property and by one per plain method, as GetCopy and CopyAssign show. None of these
+        /// read-write property and by one per plain method or read-only property, as GetCopy,
+        /// CopyAssign and the last three members show. None of these
         /// members uses PreserveSig, so a failing native HRESULT becomes a managed exception and
         /// the declared return value comes from the retval slot.
         /// </summary>
