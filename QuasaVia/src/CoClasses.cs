@@ -11,9 +11,9 @@ namespace QuasaVia
     [ComImport, Guid("B345A674-0C71-449C-BBFB-0892F77A5A98"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface _IGlobalMacroStorage
     {
-        [DispId(-2147418112), TypeLibFunc((short) 1)][return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(-2147418112), TypeLibFunc(TypeLibFuncFlags.FRestricted)][return: MarshalAs(UnmanagedType.BStr)]
         string get__CodeName();
-        [DispId(-2147418112), TypeLibFunc((short) 1)]
+        [DispId(-2147418112), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void set__CodeName([In, MarshalAs(UnmanagedType.BStr)] string pVal);
     }
 

@@ -22,7 +22,7 @@ namespace QuasaVia
     /// late-bound callers. ClassInterface None means no class interface is generated, so COM sees
     /// only the implemented interfaces.
     /// </summary>
-    [DefaultMember("Name"), TypeLibType(2), ClassInterface(ClassInterfaceType.None), ComImport, Guid("F31100BA-1771-7086-4DFA-3A9E19087E76")]
+    [DefaultMember("Name"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport, Guid("F31100BA-1771-7086-4DFA-3A9E19087E76")]
     public class GMSProjectClass : IVGGMSProject, GMSProject
     {
         /// <summary>
@@ -81,7 +81,7 @@ namespace QuasaVia
     /// <summary>
     /// Implementing IEnumerable lets foreach walk the projects through GetEnumerator.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(2), Guid("F31100BB-1771-7086-4DFA-3A9E19087E76")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F31100BB-1771-7086-4DFA-3A9E19087E76")]
     public class GMSProjectsClass : IVGGMSProjects, GMSProjects, IEnumerable
     {
         /// <summary>
@@ -119,16 +119,16 @@ namespace QuasaVia
     /// adding a .NET handler makes the runtime connect to the COM connection point, and removing
     /// the last handler disconnects it.
     /// </summary>
-    [TypeLibType(2), ComSourceInterfaces("VGCore.DIVGApplicationEvents, Interop.VGCore, Version=20.0.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface(ClassInterfaceType.None), ComImport, Guid("F3110046-1771-7086-4DFA-3A9E19087E76")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("VGCore.DIVGApplicationEvents, Interop.VGCore, Version=20.0.0.0, Culture=neutral, PublicKeyToken=null\0\0"), ClassInterface(ClassInterfaceType.None), ComImport, Guid("F3110046-1771-7086-4DFA-3A9E19087E76")]
     public class GlobalMacroStorageClass : _IGlobalMacroStorage, GlobalMacroStorage, DIVGApplicationEvents_Event
     {
         /// <summary>
         /// get__CodeName and set__CodeName share one DispId, so they form one read-write string
         /// property.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc((short) 1), DispId(-2147418112)][return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-2147418112)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string get__CodeName();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 1), DispId(-2147418112), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-2147418112), SpecialName]
         public virtual extern void set__CodeName([In, MarshalAs(UnmanagedType.BStr)] string pVal);
     }
 
@@ -136,7 +136,7 @@ namespace QuasaVia
     /// Grid settings are split between per-axis spacing properties and a two-axis SetFrequency
     /// call.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("F3110048-1771-7086-4DFA-3A9E19087E76"), ComImport, TypeLibType(2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("F3110048-1771-7086-4DFA-3A9E19087E76"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class GridClass : IVGGrid, Grid
     {
         /// <summary>
@@ -190,7 +190,7 @@ namespace QuasaVia
     /// Guide exposes no property setters. Position changes go through SetPoints or
     /// SetPointAndAngle.
     /// </summary>
-    [Guid("F3110049-1771-7086-4DFA-3A9E19087E76"), TypeLibType(2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("F3110049-1771-7086-4DFA-3A9E19087E76"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class GuideClass : IVGGuide, Guide
     {
         [SpecialName, DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -15,14 +15,14 @@ namespace VGCore
 {
     /// <summary>
     /// The Guid is the COM class identifier the runtime uses to bind this wrapper to the
-    /// application's class, so it must not change. ClassInterface value 0 (None) means no class
+    /// application's class, so it must not change. ClassInterface None means no class
     /// interface is generated, and members are reached only through IVGTextRange and TextRange.
     /// Text is the default member for late-bound callers.
     /// </summary>
     [ComImport]
     [Guid("845000A2-BEA8-CA87-4196-5DA6FEFC98C1")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Text")]
     public class TextRangeClass : IVGTextRange, TextRange
     {

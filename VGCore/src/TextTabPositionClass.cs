@@ -11,8 +11,8 @@ namespace VGCore
 {
     [ComImport]
     [Guid("845000A4-BEA8-CA87-4196-5DA6FEFC98C1")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [DefaultMember("Position")]
     public class TextTabPositionClass : IVGTextTabPosition, TextTabPosition
     {

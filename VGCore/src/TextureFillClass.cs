@@ -10,8 +10,8 @@ namespace VGCore
 {
     [ComImport]
     [Guid("845000A6-BEA8-CA87-4196-5DA6FEFC98C1")]
-    [TypeLibType((short)2)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public class TextureFillClass : IVGTextureFill, TextureFill
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
