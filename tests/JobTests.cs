@@ -5,10 +5,10 @@ using Xunit;
 /// <summary>One test a job of ../shared/JOBS.md, through the wrapper classes of both parts.</summary>
 public class JobTests : Driving
 {
-    // J1 (walking the documents) only enumerates with foreach, which Mono cannot run over a COM
-    // enumerator, so it has no test; J2 is the first.
+    // Walking the documents only enumerates with foreach, which Mono cannot run over a COM
+    // enumerator, so that job has no test.
     [Fact]
-    public void J2_Duotone()
+    public void Duotone()
     {
         DuotoneClass duotone = app.Hand<DuotoneClass>();
         DuotoneInk ink = duotone.get_Inks(1);
@@ -27,14 +27,14 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J3_Eps()
+    public void Eps()
     {
         app.Hand<EPSClass>().ResetCropEnvelope();
         Sent("ResetCropEnvelope");
     }
 
     [Fact]
-    public void J4_Effects()
+    public void Effects()
     {
         Shape step = app.Hand<EffectBlendClass>().Split(3);
         Answered("Split", step);
@@ -52,7 +52,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J5_Ellipse()
+    public void Ellipse()
     {
         EllipseClass ellipse = app.Hand<EllipseClass>();
         ellipse.SetCenterPosition(1, 2);
@@ -63,7 +63,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J6_ExportFilterAndOptionRecords()
+    public void ExportFilterAndOptionRecords()
     {
         ExportFilterClass filter = app.Hand<ExportFilterClass>();
         filter.Finish();
@@ -83,7 +83,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J7_Pages()
+    public void Pages()
     {
         PageSize size = app.Hand<PageSizesClass>().Add("Card", 85, 55);
         Answered("Add", size);
@@ -99,7 +99,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J8_Palettes()
+    public void Palettes()
     {
         Palette palette = app.Hand<PalettesClass>().Create("Mine", "mine.xml");
         Answered("Create", palette);
@@ -111,7 +111,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J9_Patterns()
+    public void Patterns()
     {
         PatternCanvasClass canvas = app.Hand<PatternCanvasClass>();
         canvas.FillArea(0, 0, 8, 8);
@@ -123,7 +123,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J10_Shapes()
+    public void Shapes()
     {
         ShapesClass shapes = app.Hand<ShapesClass>();
         Answered("All", shapes.All());
@@ -132,7 +132,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J11_SnapPoints()
+    public void SnapPoints()
     {
         SnapPoint point = app.Hand<SnapPointsClass>().AddUserSnapPoint(1, 2);
         Answered("AddUserSnapPoint", point);
@@ -145,7 +145,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J12_Spreads()
+    public void Spreads()
     {
         SpreadClass spread = app.Hand<SpreadClass>();
         Answered("CreateLayer", spread.CreateLayer("Back"));
@@ -156,14 +156,14 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J13_StatusText()
+    public void StatusText()
     {
         app.Hand<StatusTextClass>().SetCaptionText("Saving");
         Sent("SetCaptionText", "Saving");
     }
 
     [Fact]
-    public void J14_Styles()
+    public void Styles()
     {
         StyleClass style = app.Hand<StyleClass>();
         style.SetProperty("fill.color", 255);
@@ -177,7 +177,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J15_TextRanges()
+    public void TextRanges()
     {
         TextRangeClass text = app.Hand<TextRangeClass>();
         text.Replace("Hello");
@@ -192,7 +192,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J16_TabPositions()
+    public void TabPositions()
     {
         VGCore.TextTabPosition tab = app.Hand<VGCore.TextTabPositionsClass>().Add(12.5);
         Answered("Add", tab);
@@ -206,7 +206,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J17_TextureFills()
+    public void TextureFills()
     {
         VGCore.TextureFillClass fill = app.Hand<VGCore.TextureFillClass>();
         fill.Select("Clouds", "Samples");
@@ -223,7 +223,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J18_ToolShapes()
+    public void ToolShapes()
     {
         ToolShapeAttributesClass attributes = app.Hand<ToolShapeAttributesClass>();
         attributes.SetCanResize(true);
@@ -236,7 +236,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J19_MacroStorageAndProjects()
+    public void MacroStorageAndProjects()
     {
         GlobalMacroStorageClass storage = app.Hand<GlobalMacroStorageClass>();
         storage.set__CodeName("GlobalMacros");
@@ -250,7 +250,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J20_GridAndGuides()
+    public void GridAndGuides()
     {
         GridClass grid = app.Hand<GridClass>();
         grid.set_Snap(true);
@@ -264,7 +264,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J21_ColourManagement()
+    public void ColourManagement()
     {
         ColorContextClass context = app.Hand<ColorContextClass>();
         ColorProfile profile = context.get_CMYKColorProfile();
@@ -277,7 +277,7 @@ public class JobTests : Driving
     }
 
     [Fact]
-    public void J22_TextFrames()
+    public void TextFrames()
     {
         VGCore.TextFrame frame = app.Hand<TextFramesClass>().get_Item(2);
         Answered("get_Item", frame);
